@@ -207,8 +207,6 @@ namespace Astronip.app.gui
             DateTime dt1 = _osobaT.DatumNarozeni;
             DateTime dt2 = _osobaP.DatumNarozeni;
 
-            if (dt1.Date < dt2.Date) dt2 = dt2.AddYears(-1);
-
             tebJakDlouhoVRRoky.Text = jakDlouho.Roky(dt1, dt2).ToString();
             tebJakDlouhoVRMesicu.Text = jakDlouho.Mesice(dt1, dt2).ToString();
             tebJakDlouhoVRDnu.Text = jakDlouho.Dny(dt1, dt2).ToString();

@@ -3,8 +3,8 @@ using Astronip;
 namespace MainForm.app.data.horoskpy {
 	/// <summary>
 	/// Celtic tree horoscope with twenty-one signs. Most trees own two ten-day-or-so windows half a
-	/// year apart, for example Jedle on 2–11 Jan and 5–14 Jul. Dub, Bříza and Oliva each own a
-	/// single day, and Buk has one window starting 22 Dec.
+	/// year apart, for example Jedle on 2–11 Jan and 5–14 Jul. Dub, Bříza, Oliva and Buk each own
+	/// a single day.
 	/// </summary>
 	class Keltsky : HoroskopInterface {
 
@@ -127,9 +127,10 @@ namespace MainForm.app.data.horoskpy {
 			   case 12: if (den <=   1)                     znameniHoroskopu = znameniJasan;
 				        if (den >=   2 && den <= 11)        znameniHoroskopu = znameniHabr;
 				        if (den >=  12 && den <= 21)        znameniHoroskopu = znameniFikovnik;
-				        // Buk takes every day from 22 Dec to the end of the month. On 1 Jan the
-				        // mapping continues with Jabloň, so the year wraps without a gap.
-				        if (den >=  22)                     znameniHoroskopu = znameniBuk;
+				        // A single-day sign: only 22 Dec maps to Buk. Jabloň runs from 23 Dec
+				        // to 1 Jan, so the year wraps without a gap.
+				        if (den ==  22)                     znameniHoroskopu = znameniBuk;
+				        if (den >=  23)                     znameniHoroskopu = znameniJablon;
 						break;
 			}
 			return znameniHoroskopu;

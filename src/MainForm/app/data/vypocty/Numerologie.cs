@@ -51,7 +51,7 @@ namespace MainForm.app.data.vypocty
         /// </summary>
         public int[] VrcholyCisla(DateTime date) {
             // Order is day+month, day+year, the sum of those two, month+year. For 15.3.1990 this
-            // is 9, 7, 7, 4.
+            // is 9, 7, 7, 22.
             int toSum1 = SpocitejSoucetCisel(date.Day + date.Month);
             int toSum2 = SpocitejSoucetCisel(date.Day + date.Year);
             int toSum3 = SpocitejSoucetCisel(toSum1 + toSum2);
@@ -139,9 +139,10 @@ namespace MainForm.app.data.vypocty
         private int SpocitejSoucetCisel(int cislo) {
 
             while (!((cislo>=1 && cislo <= 9) || (cislo==11) || (cislo==22))) {
-                // Adds the first digit to the rest, so 1993 goes 994, 103, 4 and never stops at
-                // 22, though its digits sum to 22.
-                cislo = int.Parse(cislo.ToString().Substring(0, 1)) + int.Parse(cislo.ToString().Substring(1, cislo.ToString().Length-1));
+                // Adds the first digit to the sum of the other digits, so 1993 gives 22.
+                int zbytek = int.Parse(cislo.ToString().Substring(1, cislo.ToString().Length-1));
+                cislo = int.Parse(cislo.ToString().Substring(0, 1));
+                for (; zbytek > 0; zbytek /= 10) cislo += zbytek % 10;
             }
             return cislo;
         }
