@@ -260,6 +260,7 @@ namespace Astronip
             this.labVyhledNaRok.Text = "Výhlad na rok";
 
             this.nudVyhledNaRok.Location = new System.Drawing.Point(117, 165);
+            this.nudVyhledNaRok.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.nudVyhledNaRok.Name = "nudVyhledNaRok";
             this.nudVyhledNaRok.Size = new System.Drawing.Size(77, 21);
             this.nudVyhledNaRok.TabIndex = 9;

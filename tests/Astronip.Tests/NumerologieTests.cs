@@ -67,7 +67,7 @@ namespace Astronip.Tests
             Assert.Equal(6, numerologie.CisloOsudu("ščůž"));
             // I 9 + I 9 + I 9 + B 2 = 29: 11 is a master number and stays.
             Assert.Equal(11, numerologie.CisloOsudu("IIIB"));
-            Assert.Throws<FormatException>(() => numerologie.CisloOsudu("123"));
+            Assert.Equal(0, numerologie.CisloOsudu("Öö"));
         }
     }
 }

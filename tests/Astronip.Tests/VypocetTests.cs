@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Astronip.app.gui;
+using MainForm.app.data;
 using Xunit;
 
 namespace Astronip.Tests
@@ -61,6 +64,7 @@ namespace Astronip.Tests
                 FormVypocet zadani = new FormVypocet();
                 zadani.Show();
                 Okna.Vyplnit(Okna.Najdi<Control>(zadani, "uzivatelZadaniUdajuT"), "Jan", "Novák", new DateTime(1990, 3, 15, 7, 5, 0), true);
+                Okna.Najdi<NumericUpDown>(Okna.Najdi<Control>(zadani, "uzivatelZadaniUdajuT"), "nudVyhledNaRok").Value = 2026;
                 Okna.Vyplnit(Okna.Najdi<Control>(zadani, "uzivatelZadaniUdajuP"), "Eva", "Malá", new DateTime(1992, 5, 20), false);
                 Okna.Najdi<CheckBox>(zadani, "chbUkladatVyplneneUdaje").Checked = true;
                 Okna.Najdi<Button>(zadani, "butVypocet").PerformClick();
@@ -79,6 +83,7 @@ namespace Astronip.Tests
             Assert.Equal(new DateTime(1990, 3, 15), Okna.Najdi<DateTimePicker>(partner, "dtpDatumNarozeni").Value.Date);
             Assert.Equal(7, Okna.Najdi<NumericUpDown>(partner, "nudNarozeniHodina").Value);
             Assert.True(Okna.Najdi<RadioButton>(partner, "rabMuz").Checked);
+            Assert.Equal(2026, Okna.Najdi<NumericUpDown>(partner, "nudVyhledNaRok").Value);
             ulozene.SelectedIndex = 1;
             Okna.Najdi<Button>(vypocet, "butUdajeT").PerformClick();
             Control vase = Okna.Najdi<Control>(vypocet, "uzivatelZadaniUdajuT");
@@ -94,6 +99,39 @@ namespace Astronip.Tests
             Okna.Najdi<Button>(vypocet, "butSmazatVse").PerformClick();
             Assert.Empty(ulozene.Items);
             Assert.Empty(Okna.Najdi<ComboBox>(new FormVypocet(), "cobUlozeneOsoby").Items);
+        }
+
+        [DllImport("libc")]
+        private static extern int readlink(string cesta, byte[] cil, int velikost);
+
+        [Fact]
+        public void PoskozenySeznamOsobSeNenacteANezustaneOtevreny()
+        {
+            Okna.NovaPracovniSlozka();
+            File.WriteAllBytes("osoby.lst", new byte[] { 1, 2, 3, 4, 5 });
+            Assert.Empty(Okna.Najdi<ComboBox>(new FormVypocet(), "cobUlozeneOsoby").Items);
+            string seznam = Path.GetFullPath("osoby.lst");
+            byte[] cil = new byte[4096];
+            foreach (string popisovac in Directory.GetFiles("/proc/self/fd"))
+            {
+                int delka = readlink(popisovac, cil, cil.Length);
+                Assert.NotEqual(seznam, delka > 0 ? Encoding.UTF8.GetString(cil, 0, delka) : null);
+            }
+        }
+
+        [Fact]
+        public void PartnerZadanyPoVypoctuBezPartneraZnovuPovoliTlacitka()
+        {
+            Osoba jan = new Osoba("Jan", "Novák", Osoba.PohlaviOsoby.Muz, new DateTime(1990, 3, 15), false, new decimal[2], 0);
+            Osoba eva = new Osoba("Eva", "Malá", Osoba.PohlaviOsoby.Zena, new DateTime(1992, 5, 20), false, new decimal[2], 0);
+            UCVypocetNumerologie numerologie = new UCVypocetNumerologie();
+            UCVypocetHoroskop horoskop = new UCVypocetHoroskop();
+            numerologie.NastavitOsobyProVypocet(jan, null);
+            horoskop.NastavitOsobyProVypocet(jan, null);
+            numerologie.NastavitOsobyProVypocet(jan, eva);
+            horoskop.NastavitOsobyProVypocet(jan, eva);
+            Assert.True(Okna.Najdi<Button>(numerologie, "butNumerologieP").Enabled);
+            Assert.True(Okna.Najdi<Button>(horoskop, "butKeltskyP").Enabled);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Astronip.app.gui
         }
         /// <summary>
         /// Stores the person and the optional partner for later lookups. When osobaP is null, all
-        /// eight partner buttons are disabled. Nothing here enables them again.
+        /// eight partner buttons are disabled; a partner enables them again.
         /// </summary>
         internal void NastavitOsobyProVypocet(Osoba osobaT, Osoba osobaP)
         {
@@ -47,6 +47,17 @@ namespace Astronip.app.gui
                 this.butIndianskyP.Enabled = false;
                 this.butIndickyP.Enabled = false;
                 this.butKeltskyP.Enabled = false;
+            }
+            else
+            {
+                this.butAzteckyP.Enabled = true;
+                this.butCinskyP.Enabled = true;
+                this.butCyklickyP.Enabled = true;
+                this.butEgyptskyP.Enabled = true;
+                this.butEvropskyP.Enabled = true;
+                this.butIndianskyP.Enabled = true;
+                this.butIndickyP.Enabled = true;
+                this.butKeltskyP.Enabled = true;
             }
         }
 

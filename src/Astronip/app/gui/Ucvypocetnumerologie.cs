@@ -583,8 +583,9 @@ namespace Astronip.app.gui
 
         /// <summary>
         /// Sets the two people and shows the first one's figures. A null partner disables the
-        /// partner button, so the partner view can't be picked from the screen. Must be called
-        /// before any figure or button is used, because the calculator and both people start null.
+        /// partner button, so the partner view can't be picked from the screen, and a partner
+        /// enables it again. Must be called before any figure or button is used, because the
+        /// calculator and both people start null.
         /// </summary>
         internal void NastavitOsobyProVypocet(MainForm.app.data.Osoba osobaT, MainForm.app.data.Osoba osobaP)
         {
@@ -593,6 +594,10 @@ namespace Astronip.app.gui
             if (osobaP == null)
             {
                 butNumerologieP.Enabled = false;
+            }
+            else
+            {
+                butNumerologieP.Enabled = true;
             }
             _numerologie = new Numerologie();
             ProvedVypocetNumerologie(osobaT);

@@ -31,12 +31,14 @@ namespace MainForm.app.data
         {
             try
             {
-                FileStream fs = File.Open(fileSeznam, FileMode.Open); 
-                BinaryFormatter formatter = new BinaryFormatter();
-                // The binder limits which types the file may name during deserialization.
-                formatter.Binder = new PovoleneTypyBinder();
-                this._seznamOsob = (List<Osoba>)formatter.Deserialize(fs);
-                fs.Close(); 
+                using (FileStream fs = File.Open(fileSeznam, FileMode.Open))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    // The binder limits which types the file may name during deserialization.
+                    formatter.Binder = new PovoleneTypyBinder();
+                    this._seznamOsob = (List<Osoba>)formatter.Deserialize(fs);
+                    fs.Close(); 
+                }
             }
             catch { }
         }

@@ -13,8 +13,8 @@ namespace MainForm.app.data.horoskpy
 		/// </summary>
 		private string _horoskopName="Aztécký";		
 		/// <summary>
-		/// Lists all twenty signs in the same order as the two lookup switches below: the ten
-		/// even-tens signs, then the ten odd-tens signs. This instance initializer reads the static
+		/// Lists all twenty signs in cycle order, the order in which the totals 1 to 20 pick them
+		/// in the two lookup switches below. This instance initializer reads the static
 		/// sign fields, which are always set before any instance exists.
 		/// </summary>
 		private Znameni[] _seznamZnameni=new Znameni[]{znameniKrokodyl,znameniVitr,znameniDum,znameniJesterka,znameniHad,znameniSmrt,znameniJelen,znameniKralik,znameniVoda,znameniPes,znameniOpice,znameniOsel,znameniRakos,znameniJaguar,znameniOrel,znameniSup,znameniZemetreseni,znameniChalcedon,znameniDest,znameniKvetina};
@@ -201,9 +201,8 @@ namespace MainForm.app.data.horoskpy
 			else
 			{
 				dniV_roce+=roceznamku;
-				// The leap correction is added for every date in a leap year, including January
-				// and February.
-				dniV_roce+=prestupnyDen;  
+				// The leap correction is added only from March on, after the leap day.
+				if (mesic > 2) dniV_roce+=prestupnyDen;  
 				//výsledný index znamení v poli znamení
 				string pom=dniV_roce.ToString("00");
 				// The parity of the tens digit picks the half of the sign cycle, and the units
@@ -225,8 +224,8 @@ namespace MainForm.app.data.horoskpy
 						case 7 : ret=znameniJelen;break;
 						case 8 : ret=znameniKralik;break;
 						case 9 : ret=znameniVoda;break;
-						// A units digit of 0 maps to the tenth sign of the half, not the first.
-						case 0 : ret=znameniPes;break;
+						// A units digit of 0 closes the previous half, so 20 is its last sign.
+						case 0 : ret=znameniKvetina;break;
 					}
 				}
 				else if (chaos == 1 || chaos==3 || chaos == 5 || chaos == 7 || chaos == 9)
@@ -243,7 +242,7 @@ namespace MainForm.app.data.horoskpy
 						case 7 : ret=znameniZemetreseni; break;
 						case 8 : ret=znameniChalcedon; break;
 						case 9 : ret=znameniDest; break;
-						case 0 : ret=znameniKvetina; break;
+						case 0 : ret=znameniPes; break;
 
 					}
 				}

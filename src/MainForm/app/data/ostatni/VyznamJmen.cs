@@ -19,7 +19,7 @@ namespace MainForm.app.data.ostatni
         public void NactiXmlSouborVyznamuJmen(){
             // Prefers the data file, else the links file; reassigning restores the data file if a
             // later call finds it.
-            if (File.Exists(_appPath + _fileVynamJmen)) {
+            if (File.Exists(_appPath + @"data\vyznamJmen_data.xml")) {
                 _fileVynamJmen = @"data\vyznamJmen_data.xml";
             } else {
                 _fileVynamJmen = @"data\vyznamJmen_odkazy.xml";
@@ -36,6 +36,7 @@ namespace MainForm.app.data.ostatni
                 _xmlReader.Close();
 
             }catch{
+                if (_xmlReader != null) _xmlReader.Close();
                 // Any load failure, a missing fallback file or malformed XML alike, reaches the
                 // caller only as this message.
                 throw new Exception("Nepodařilo se načíst XML soubor se jmény.");

@@ -24,8 +24,7 @@ namespace MainForm.app.data.vypocty
         /// Směr. Cíl života
         /// </summary>
         public int VyznyNavyky(string jmeno) {
-            // Counts every character, spaces included: 'Jan Novák' gives 9. An empty name gives 0
-            // and the reduction throws.
+            // Counts every character, spaces included: 'Jan Novák' gives 9. An empty name gives 0.
             return SpocitejSoucetCisel(jmeno.Length);
         }
 
@@ -133,12 +132,11 @@ namespace MainForm.app.data.vypocty
         }
 
         /// <summary>
-        /// Repeats until the value is 1–9, 11 or 22. Input must be positive: 0 or a negative value
-        /// makes int.Parse throw FormatException.
+        /// Repeats until the value is 1–9, 11 or 22. 0 and negative values are returned unchanged.
         /// </summary>
         private int SpocitejSoucetCisel(int cislo) {
 
-            while (!((cislo>=1 && cislo <= 9) || (cislo==11) || (cislo==22))) {
+            while (cislo > 0 && !((cislo>=1 && cislo <= 9) || (cislo==11) || (cislo==22))) {
                 // Adds the first digit to the sum of the other digits, so 1993 gives 22.
                 int zbytek = int.Parse(cislo.ToString().Substring(1, cislo.ToString().Length-1));
                 cislo = int.Parse(cislo.ToString().Substring(0, 1));
@@ -149,8 +147,7 @@ namespace MainForm.app.data.vypocty
         
         /// <summary>
         /// Each letter adds the index of its row; lowercase matches via ToUpperInvariant and other
-        /// characters add nothing. 'Jan' gives 1 + 1 + 5 = 7. With no listed letter the sum is 0
-        /// and the reduction throws.
+        /// characters add nothing. 'Jan' gives 1 + 1 + 5 = 7. With no listed letter the result is 0.
         /// </summary>
         private int PrevedJmenoNaCisla(string jmeno) {
             char[][] cislaZname = new char[][]{ null,
