@@ -43,14 +43,14 @@ namespace Astronip.app.gui {
             if (osoba == 'T') {
                 // Only day, month and year are passed, so any exact birth time does not change the
                 // reading.
-                _minuleZivoty.ProvedVypocetProMunulyZivot(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+                _minuleZivoty.ProvedVypocetProMinulyZivot(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
                 this.butMinuleZivotyTvoje.Font = new Font(this.butMinuleZivotyTvoje.Font, FontStyle.Bold);
                 this.butMinuleZivotyTvoje.ForeColor = cSedaTmava;
                 this.butMinuleZivotyPartner.Font = new Font(this.butMinuleZivotyPartner.Font, FontStyle.Regular);
                 this.butMinuleZivotyPartner.ForeColor = Color.Black;
             }
             else if (osoba == 'P') {
-                _minuleZivoty.ProvedVypocetProMunulyZivot(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                _minuleZivoty.ProvedVypocetProMinulyZivot(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
                 this.butMinuleZivotyTvoje.Font = new Font(this.butMinuleZivotyTvoje.Font, FontStyle.Regular);
                 this.butMinuleZivotyTvoje.ForeColor = Color.Black;
                 this.butMinuleZivotyPartner.Font = new Font(this.butMinuleZivotyPartner.Font, FontStyle.Bold);

@@ -3,7 +3,7 @@ namespace Astronip.app.data.vypocty
     using System;
 
     /// <summary>
-    /// Computes a supposed past life from a birth date. Call ProvedVypocetProMunulyZivot first,
+    /// Computes a supposed past life from a birth date. Call ProvedVypocetProMinulyZivot first,
     /// then GetHTML; the fields keep their initial values until the calculation runs.
     /// </summary>
     class MinuleZivoty
@@ -24,14 +24,14 @@ namespace Astronip.app.data.vypocty
         /// strings. The order of the steps below matters: the gender must be known before the male
         /// or female table is chosen.
         /// </summary>
-        public void ProvedVypocetProMunulyZivot(int narozeniDen, int narozeniMesic, int narozeniRok)
+        public void ProvedVypocetProMinulyZivot(int narozeniDen, int narozeniMesic, int narozeniRok)
         {
-            char ys;
-            int p1;
-            int pls204179 = -1;
+            char pismenoMesice;
+            int sloupec;
+            int cisloUzemi = -1;
             // Drops the first two digits of a year of three or more digits, so 1985 becomes 85 and
             // 2003 becomes 3. A two-digit year passes through unchanged. The result must stay
-            // below the length of ss1, or the index into it throws.
+            // below the length of pismenaRoku, or the index into it throws.
             if (narozeniRok.ToString().Length > 2)
             {
                 narozeniRok = int.Parse(narozeniRok.ToString().Substring(2, narozeniRok.ToString().Length - 2));
@@ -39,38 +39,38 @@ namespace Astronip.app.data.vypocty
 
             MZPohlavi(narozeniDen, narozeniMesic, narozeniRok);
 
-            string ss1 = "ZYXWOTZYQVUTSXWVNZYXPQTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWV";
-            // The shortened year picks one letter. For 1985 the letter is ss1[85]. The same letter
-            // then selects the men's or women's row and the year string in MZRokMinulehoZivota.
-            char psS7 = ss1[narozeniRok];
+            string pismenaRoku = "ZYXWOTZYQVUTSXWVNZYXPQTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWVNZYXPUTZRWVUMYXWOTZYQVUTSXWV";
+            // The shortened year picks one letter. For 1985 the letter is pismenaRoku[85]. The same
+            // letter then selects the men's or women's row and the year string in MZRokMinulehoZivota.
+            char pismenoRoku = pismenaRoku[narozeniRok];
 
-            String[] pls11000;
+            String[] vysledek;
 
             // Both branches return the same three-part array: [0] a region number, [1] a letter
             // from A to D, [2] a column from 1 to 7.
             if (_pohlaviMZ == POHLAVI_MUZ)
             {
-                pls11000 = MZVypocetProMuze(narozeniDen, narozeniMesic, narozeniRok, psS7);
-                pls204179 = int.Parse(pls11000[0]);
-                ys = pls11000[1][0];
-                p1 = int.Parse(pls11000[2]);
+                vysledek = MZVypocetProMuze(narozeniDen, narozeniMesic, narozeniRok, pismenoRoku);
+                cisloUzemi = int.Parse(vysledek[0]);
+                pismenoMesice = vysledek[1][0];
+                sloupec = int.Parse(vysledek[2]);
             }
             else
             {
-                pls11000 = MZVypocetProZenu(narozeniDen, narozeniMesic, narozeniRok, psS7);
-                pls204179 = int.Parse(pls11000[0]);
-                ys = pls11000[1][0];
-                p1 = int.Parse(pls11000[2]);
+                vysledek = MZVypocetProZenu(narozeniDen, narozeniMesic, narozeniRok, pismenoRoku);
+                cisloUzemi = int.Parse(vysledek[0]);
+                pismenoMesice = vysledek[1][0];
+                sloupec = int.Parse(vysledek[2]);
             }
 
-            MZMistoNarozeni(pls204179);
-            MZRokMinulehoZivota(narozeniMesic, psS7);
+            MZMistoNarozeni(cisloUzemi);
+            MZRokMinulehoZivota(narozeniMesic, pismenoRoku);
             // Builds the profession key from the letter and the column, for example "B3".
             // MZProfese expects this exact form.
-            string pro = ys.ToString() + "" + p1;
+            string pro = pismenoMesice.ToString() + "" + sloupec;
             MZProfese(pro);
-            MZCharakteristika(narozeniRok, pls204179, p1);
-            MZPoslani(narozeniDen, narozeniRok, p1);
+            MZCharakteristika(narozeniRok, cisloUzemi, sloupec);
+            MZPoslani(narozeniDen, narozeniRok, sloupec);
         }
 
 
@@ -99,134 +99,134 @@ namespace Astronip.app.data.vypocty
         }
 
         /// <summary>
-        /// Finds the column (1 to 7) where letter ys appears in this month's 7-character slice of
-        /// ss16. The day then picks a region number within that column.
+        /// Finds the column (1 to 7) where pismenoRoku appears in this month's 7-character slice of
+        /// pismenaSloupcu. The day then picks a region number within that column.
         /// </summary>
-        private String[] MZVypocetProMuze(int narozeniDen, int narozeniMesic, int narozeniRok, char ys)
+        private String[] MZVypocetProMuze(int narozeniDen, int narozeniMesic, int narozeniRok, char pismenoRoku)
         {
-            int pls20479 = -1;
+            int cisloUzemi = -1;
 
-            string ss16 = "VTWZXYURPSOMNQYWZVTUXOMPSQRNWUXTYZVMRNQOPSUZVYWXTRPSOMNQTYUXVWZPNQMRSOYWZVTUXNSORPQM";
-            string ss29 = "CDBADCABBACD";
-            char psS35 = ss29[narozeniMesic - 1];
-            int p345 = -1;
-            // If the letter is not in the slice, the loop ends with p345 = 6, so p8 falls back to
-            // column 7.
-            for (int p5 = 0; p5 <= 6; p5++)
+            string pismenaSloupcu = "VTWZXYURPSOMNQYWZVTUXOMPSQRNWUXTYZVMRNQOPSUZVYWXTRPSOMNQTYUXVWZPNQMRSOYWZVTUXNSORPQM";
+            string pismenaMesicu = "CDBADCABBACD";
+            char pismenoMesice = pismenaMesicu[narozeniMesic - 1];
+            int nalezeno = -1;
+            // If the letter is not in the slice, the loop ends with nalezeno = 6, so sloupec falls back
+            // to column 7.
+            for (int i = 0; i <= 6; i++)
             {
-                p345 = p5;
-                if (ys == ss16[((narozeniMesic - 1) * 7) + p5]) break;
+                nalezeno = i;
+                if (pismenoRoku == pismenaSloupcu[((narozeniMesic - 1) * 7) + i]) break;
             }
-            int p8 = p345 + 1;
+            int sloupec = nalezeno + 1;
 
-            if (p8 == 1)
+            if (sloupec == 1)
             {
                 // The day ranges here are half-open, so a day below 3 falls in the first band and
                 // day 31 falls in the last. Each column uses its own day boundaries.
                 if (narozeniDen < 3)
-                    pls20479 = 5;
+                    cisloUzemi = 5;
                 else if (narozeniDen < 10)
-                    pls20479 = 46;
+                    cisloUzemi = 46;
                 else if (narozeniDen < 17)
-                    pls20479 = 37;
+                    cisloUzemi = 37;
                 else if (narozeniDen < 24)
-                    pls20479 = 48;
+                    cisloUzemi = 48;
                 else if (narozeniDen < 31)
-                    pls20479 = 65;
+                    cisloUzemi = 65;
                 else
-                    pls20479 = 6;
+                    cisloUzemi = 6;
             }
 
-            if (p8 == 2)
+            if (sloupec == 2)
             {
                 if (narozeniDen < 8)
-                    pls20479 = 28;
+                    cisloUzemi = 28;
                 else if (narozeniDen < 15)
-                    pls20479 = 58;
+                    cisloUzemi = 58;
                 else if (narozeniDen < 22)
-                    pls20479 = 10;
+                    cisloUzemi = 10;
                 else if (narozeniDen < 29)
-                    pls20479 = 38;
+                    cisloUzemi = 38;
                 else
-                    pls20479 = 11;
+                    cisloUzemi = 11;
             }
 
-            if (p8 == 3)
+            if (sloupec == 3)
             {
                 if (narozeniDen < 4)
-                    pls20479 = 29;
+                    cisloUzemi = 29;
                 else if (narozeniDen < 11)
-                    pls20479 = 53;
+                    cisloUzemi = 53;
                 else if (narozeniDen < 18)
-                    pls20479 = 30;
+                    cisloUzemi = 30;
                 else if (narozeniDen < 25)
-                    pls20479 = 69;
+                    cisloUzemi = 69;
                 else
-                    pls20479 = 1;
+                    cisloUzemi = 1;
             }
 
-            if (p8 == 4)
+            if (sloupec == 4)
             {
                 if (narozeniDen < 7)
-                    pls20479 = 74;
+                    cisloUzemi = 74;
                 else if (narozeniDen < 14)
-                    pls20479 = 4;
+                    cisloUzemi = 4;
                 else if (narozeniDen < 21)
-                    pls20479 = 47;
+                    cisloUzemi = 47;
                 else if (narozeniDen < 28)
-                    pls20479 = 20;
+                    cisloUzemi = 20;
                 else
-                    pls20479 = 26;
+                    cisloUzemi = 26;
             }
 
-            if (p8 == 5)
+            if (sloupec == 5)
             {
                 if (narozeniDen < 5)
-                    pls20479 = 23;
+                    cisloUzemi = 23;
                 else if (narozeniDen < 12)
-                    pls20479 = 21;
+                    cisloUzemi = 21;
                 else if (narozeniDen < 19)
-                    pls20479 = 44;
+                    cisloUzemi = 44;
                 else if (narozeniDen < 26)
-                    pls20479 = 16;
+                    cisloUzemi = 16;
                 else
-                    pls20479 = 43;
+                    cisloUzemi = 43;
             }
 
-            if (p8 == 6)
+            if (sloupec == 6)
             {
                 if (narozeniDen < 6)
-                    pls20479 = 34;
+                    cisloUzemi = 34;
                 else if (narozeniDen < 13)
-                    pls20479 = 27;
+                    cisloUzemi = 27;
                 else if (narozeniDen < 20)
-                    pls20479 = 14;
+                    cisloUzemi = 14;
                 else if (narozeniDen < 27)
-                    pls20479 = 41;
+                    cisloUzemi = 41;
                 else
-                    pls20479 = 50;
+                    cisloUzemi = 50;
             }
 
-            if (p8 == 7)
+            if (sloupec == 7)
             {
                 if (narozeniDen < 2)
-                    pls20479 = 73;
+                    cisloUzemi = 73;
                 else if (narozeniDen < 9)
-                    pls20479 = 63;
+                    cisloUzemi = 63;
                 else if (narozeniDen < 16)
-                    pls20479 = 66;
+                    cisloUzemi = 66;
                 else if (narozeniDen < 23)
-                    pls20479 = 54;
+                    cisloUzemi = 54;
                 else if (narozeniDen < 30)
-                    pls20479 = 61;
+                    cisloUzemi = 61;
                 else
-                    pls20479 = 72;
+                    cisloUzemi = 72;
             }
 
             string[] ret = new string[3];
-            ret[0] = pls20479.ToString();
-            ret[1] = psS35.ToString();
-            ret[2] = p8.ToString();
+            ret[0] = cisloUzemi.ToString();
+            ret[1] = pismenoMesice.ToString();
+            ret[2] = sloupec.ToString();
 
             return ret;
         }
@@ -235,151 +235,151 @@ namespace Astronip.app.data.vypocty
         /// The women's version of MZVypocetProMuze. It has the same structure and output, with
         /// different lookup strings and region numbers.
         /// </summary>
-        public String[] MZVypocetProZenu(int narozeniDen, int narozeniMesic, int narozeniRok, char ys)
+        public String[] MZVypocetProZenu(int narozeniDen, int narozeniMesic, int narozeniRok, char pismenoRoku)
         {
-            int pls20479 = -1;
+            int cisloUzemi = -1;
 
-            string ss16 = "OMPSQRNYWZVTUXSQMPNORUZVYWXTQORNSMPZXTWUVYOMPSQRNXVYUZTWNSORPQMVTWZXYUSQMPNORTYUXVWZ";
-            string ss29 = "ACDBCABDDBCA";
-            char psS35 = ss29[narozeniMesic - 1];
-            int p345 = -1;
+            string pismenaSloupcu = "OMPSQRNYWZVTUXSQMPNORUZVYWXTQORNSMPZXTWUVYOMPSQRNXVYUZTWNSORPQMVTWZXYUSQMPNORTYUXVWZ";
+            string pismenaMesicu = "ACDBCABDDBCA";
+            char pismenoMesice = pismenaMesicu[narozeniMesic - 1];
+            int nalezeno = -1;
             // A letter that is not found also falls back to column 7 here.
-            for (int p5 = 0; p5 <= 6; p5++)
+            for (int i = 0; i <= 6; i++)
             {
-                p345 = p5;
-                if (ys == ss16[((narozeniMesic - 1) * 7) + p5]) break;
+                nalezeno = i;
+                if (pismenoRoku == pismenaSloupcu[((narozeniMesic - 1) * 7) + i]) break;
             }
-            int p8 = p345 + 1;
+            int sloupec = nalezeno + 1;
 
-            if (p8 == 1)
+            if (sloupec == 1)
             {
                 if (narozeniDen < 3)
-                    pls20479 = 22;
+                    cisloUzemi = 22;
                 else
                 if (narozeniDen < 10)
-                    pls20479 = 17;
+                    cisloUzemi = 17;
                 else
                 if (narozeniDen < 17)
-                    pls20479 = 36;
+                    cisloUzemi = 36;
                 else
                 if (narozeniDen < 24)
-                    pls20479 = 59;
+                    cisloUzemi = 59;
                 else
                 if (narozeniDen < 31)
-                    pls20479 = 51;
+                    cisloUzemi = 51;
                 else
-                    pls20479 = 9;
+                    cisloUzemi = 9;
             }
 
-            if (p8 == 2)
+            if (sloupec == 2)
             {
                 if (narozeniDen < 8)
-                    pls20479 = 40;
+                    cisloUzemi = 40;
                 else
                 if (narozeniDen < 15)
-                    pls20479 = 2;
+                    cisloUzemi = 2;
                 else
                 if (narozeniDen < 22)
-                    pls20479 = 64;
+                    cisloUzemi = 64;
                 else
                 if (narozeniDen < 29)
-                    pls20479 = 56;
+                    cisloUzemi = 56;
                 else
-                    pls20479 = 35;
+                    cisloUzemi = 35;
             }
 
-            if (p8 == 3)
+            if (sloupec == 3)
             {
                 if (narozeniDen < 4)
-                    pls20479 = 19;
+                    cisloUzemi = 19;
                 else
                 if (narozeniDen < 11)
-                    pls20479 = 67;
+                    cisloUzemi = 67;
                 else
                 if (narozeniDen < 18)
-                    pls20479 = 13;
+                    cisloUzemi = 13;
                 else
                 if (narozeniDen < 25)
-                    pls20479 = 32;
+                    cisloUzemi = 32;
                 else
-                    pls20479 = 31;
+                    cisloUzemi = 31;
             }
 
-            if (p8 == 4)
+            if (sloupec == 4)
             {
                 if (narozeniDen < 7)
-                    pls20479 = 15;
+                    cisloUzemi = 15;
                 else
                 if (narozeniDen < 14)
-                    pls20479 = 49;
+                    cisloUzemi = 49;
                 else
                 if (narozeniDen < 21)
-                    pls20479 = 12;
+                    cisloUzemi = 12;
                 else
                 if (narozeniDen < 28)
-                    pls20479 = 39;
+                    cisloUzemi = 39;
                 else
-                    pls20479 = 33;
+                    cisloUzemi = 33;
             }
 
-            if (p8 == 5)
+            if (sloupec == 5)
             {
                 if (narozeniDen < 5)
-                    pls20479 = 42;
+                    cisloUzemi = 42;
                 else
                 if (narozeniDen < 12)
-                    pls20479 = 60;
+                    cisloUzemi = 60;
                 else
                 if (narozeniDen < 19)
-                    pls20479 = 24;
+                    cisloUzemi = 24;
                 else
                 if (narozeniDen < 26)
-                    pls20479 = 3;
+                    cisloUzemi = 3;
                 else
-                    pls20479 = 52;
+                    cisloUzemi = 52;
             }
 
-            if (p8 == 6)
+            if (sloupec == 6)
             {
                 if (narozeniDen < 6)
-                    pls20479 = 18;
+                    cisloUzemi = 18;
                 else
                 if (narozeniDen < 13)
-                    pls20479 = 25;
+                    cisloUzemi = 25;
                 else
                 if (narozeniDen < 20)
-                    pls20479 = 57;
+                    cisloUzemi = 57;
                 else
                 if (narozeniDen < 27)
-                    pls20479 = 45;
+                    cisloUzemi = 45;
                 else
-                    pls20479 = 62;
+                    cisloUzemi = 62;
             }
 
-            if (p8 == 7)
+            if (sloupec == 7)
             {
                 if (narozeniDen < 2)
-                    pls20479 = 8;
+                    cisloUzemi = 8;
                 else
                 if (narozeniDen < 9)
-                    pls20479 = 55;
+                    cisloUzemi = 55;
                 else
                 if (narozeniDen < 16)
-                    pls20479 = 70;
+                    cisloUzemi = 70;
                 else
                 if (narozeniDen < 23)
-                    pls20479 = 68;
+                    cisloUzemi = 68;
                 else
                 if (narozeniDen < 30)
-                    pls20479 = 71;
+                    cisloUzemi = 71;
                 else
-                    pls20479 = 7;
+                    cisloUzemi = 7;
             }
 
             string[] ret = new string[3];
-            ret[0] = pls20479.ToString();
-            ret[1] = psS35.ToString();
-            ret[2] = p8.ToString();
+            ret[0] = cisloUzemi.ToString();
+            ret[1] = pismenoMesice.ToString();
+            ret[2] = sloupec.ToString();
 
             return ret;
         }
@@ -540,47 +540,47 @@ namespace Astronip.app.data.vypocty
         }
 
         /// <summary>
-        /// ss46 holds 12 four-digit years, one per month. A leading '0' is dropped, so "0925" is
-        /// shown as 925. Letters from M to Y pick a row, and any other letter uses the last row.
+        /// rokyMesicu holds 12 four-digit years, one per month. A leading '0' is dropped, so "0925"
+        /// is shown as 925. Letters from M to Y pick a row, and any other letter uses the last row.
         /// </summary>
-        public void MZRokMinulehoZivota(int narozeniMesic, char ys)
+        public void MZRokMinulehoZivota(int narozeniMesic, char pismenoRoku)
         {
-            string ss46;
-            if (ys == 'M') ss46 = "185014001125102507000700180014751800130011751100";
+            string rokyMesicu;
+            if (pismenoRoku == 'M') rokyMesicu = "185014001125102507000700180014751800130011751100";
             else
-            if (ys == 'N') ss46 = "092518750425185017501350080006750825182515250875";
+            if (pismenoRoku == 'N') rokyMesicu = "092518750425185017501350080006750825182515250875";
             else
-            if (ys == 'O') ss46 = "172516750875070013251825177508001075165009001625";
+            if (pismenoRoku == 'O') rokyMesicu = "172516750875070013251825177508001075165009001625";
             else
-            if (ys == 'P') ss46 = "145005001800100008000550165017001325072511001550";
+            if (pismenoRoku == 'P') rokyMesicu = "145005001800100008000550165017001325072511001550";
             else
-            if (ys == 'Q') ss46 = "100014500950042517001525135011001625122517251025";
+            if (pismenoRoku == 'Q') rokyMesicu = "100014500950042517001525135011001625122517251025";
             else
-            if (ys == 'R') ss46 = "097513751200127504500825137513500700092509250725";
+            if (pismenoRoku == 'R') rokyMesicu = "097513751200127504500825137513500700092509250725";
             else
-            if (ys == 'S') ss46 = "122506251250142509251150147507501300157506001125";
+            if (pismenoRoku == 'S') rokyMesicu = "122506251250142509251150147507501300157506001125";
             else
-            if (ys == 'T') ss46 = "117514001825127517500975185011501600187515251850";
+            if (pismenoRoku == 'T') rokyMesicu = "117514001825127517500975185011501600187515251850";
             else
-            if (ys == 'U') ss46 = "090009000775105013751675107515000825072510251500";
+            if (pismenoRoku == 'U') rokyMesicu = "090009000775105013751675107515000825072510251500";
             else
-            if (ys == 'V') ss46 = "122507501825140011501325167512751475160009501200";
+            if (pismenoRoku == 'V') rokyMesicu = "122507501825140011501325167512751475160009501200";
             else
-            if (ys == 'W') ss46 = "057516750775047517001450085017251775102517750400";
+            if (pismenoRoku == 'W') rokyMesicu = "057516750775047517001450085017251775102517750400";
             else
-            if (ys == 'X') ss46 = "180015751425157515501200160012001300037507751250";
+            if (pismenoRoku == 'X') rokyMesicu = "180015751425157515501200160012001300037507751250";
             else
-            if (ys == 'Y') ss46 = "107512501000165009501825155014250800175010750875";
+            if (pismenoRoku == 'Y') rokyMesicu = "107512501000165009501825155014250800175010750875";
             else
-                ss46 = "097505251175085015751125177513500700065013501050";
+                rokyMesicu = "097505251175085015751125177513500700065013501050";
 
 
             // Month 1 reads characters 0 to 3, and month 12 reads characters 44 to 47.
-            _rokMZ = ss46[(narozeniMesic - 1) * 4].ToString();
+            _rokMZ = rokyMesicu[(narozeniMesic - 1) * 4].ToString();
             if (_rokMZ == "0") _rokMZ = "";
-            _rokMZ = _rokMZ + ss46[(narozeniMesic - 1) * 4 + 1];
-            _rokMZ = _rokMZ + ss46[(narozeniMesic - 1) * 4 + 2];
-            _rokMZ = _rokMZ + ss46[(narozeniMesic - 1) * 4 + 3];
+            _rokMZ = _rokMZ + rokyMesicu[(narozeniMesic - 1) * 4 + 1];
+            _rokMZ = _rokMZ + rokyMesicu[(narozeniMesic - 1) * 4 + 2];
+            _rokMZ = _rokMZ + rokyMesicu[(narozeniMesic - 1) * 4 + 3];
         }
 
         /// <summary>
@@ -649,7 +649,7 @@ namespace Astronip.app.data.vypocty
         /// The parity of the region number chooses between two texts for each column. An odd region
         /// gets the first text. A column outside 1 to 7 leaves the text from the previous run.
         /// </summary>
-        public void MZCharakteristika(int narozeniRok, int place, int p2)
+        public void MZCharakteristika(int narozeniRok, int place, int sloupec)
         {
             // Earlier steps would fail with year -1 before reaching this point, and any column
             // from 1 to 7 overwrites this text anyway.
@@ -657,49 +657,49 @@ namespace Astronip.app.data.vypocty
             {
                 _charakteristikaMZ = "Someome always fiddling with the latest toy or machine. An inventor. Someone who always thought, 'I wonder what will happen if I don't follow the rules?'";
             }
-            if (p2 == 1)
+            if (sloupec == 1)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Osoba s obrovskou energií, dobrý v plánování a dohlížení. Pokud jste byli popelářem, pak jste byli šéfem popelářů.";
                 else
                     _charakteristikaMZ = "Revoluční typ. Inspirovali jste změny ve všech sférách - politice, obchodu, náboženství, hospodářsvtí. Mohli jste být vůdcem.";
             }
-            if (p2 == 2)
+            if (sloupec == 2)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Umělecká osobnost, stále přetvářející ošklivé v krásné, šedé v jasné barvy. Nacházeli jste příležitos kreativního sebe vyjádření ve všech situacích.";
                 else
                     _charakteristikaMZ = "Bázlivý, rozpačitý, tichá člověk. Měli jste tvůrčí talent, čekající na život, který ho osvobodí. Občas jste byly okolím považovány za podivíny.";
             }
-            if (p2 == 3)
+            if (sloupec == 3)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Hledač pravdy a moudrosti. Mohli jste vidět svůj budoucí život. Ostatní Vás vnímali jako idealistu idealist osvětlujícího cestu do budoucnosti.";
                 else
                     _charakteristikaMZ = "Stále jste rádi cestovali, vyšetřovali, mohli jste být detektivem nebo špiónem.";
             }
-            if (p2 == 4)
+            if (sloupec == 4)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Byly jste rozumnou, praktickou osobou, materialista bez duchovního povědomí a slabého rozumu.";
                 else
                     _charakteristikaMZ = "Stále jste rádi cestovali, vyšetřovali, mohli jste být detektivem nebo špiónem.";
             }
-            if (p2 == 5)
+            if (sloupec == 5)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Bohémská osobnost, tajemná, velmi nadaná, schopná rozumět starověkým knihám. Magické schpnosti, které mohli sloužit temným silám.";
                 else
                     _charakteristikaMZ = "Přirozený talent psichologie, veděli jste jak využít příležitost. Chladnokrevní a klidní v každé situaci.";
             }
-            if (p2 == 6)
+            if (sloupec == 6)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Zvídaví, vynalézaví, rádi jste zkoumali jádra věcí a hledali v knihách. Talent pro drama, rozený herec.";
                 else
                     _charakteristikaMZ = "Podobní lidé jsou vždy spojováni s novými věcmi. Vždy jste milovali změny, zvláště v umění, hudbě a vaření.";
             }
-            if (p2 == 7)
+            if (sloupec == 7)
             {
                 if (place - 2 * (place / 2) > 0)
                     _charakteristikaMZ = "Měli jste mysl vědce, stále hledajícího nové odpovědi. Vaši současníci vám často nerozuměli, ale uznávali vaše znalosti.";
@@ -713,9 +713,9 @@ namespace Astronip.app.data.vypocty
         /// runs between column 3 and column 4, so it overrides the text only for column 3 or for a
         /// column outside 1 to 7.
         /// </summary>
-        public void MZPoslani(int narozeniDen, int narozeniRok, int p2)
+        public void MZPoslani(int narozeniDen, int narozeniRok, int sloupec)
         {
-            if (p2 == 1)
+            if (sloupec == 1)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Jste vázáni k tomu, aby jste řešili problémy znečištění prostředí, recyklace, plýtvání surovinami, eliminace radioaktivity všemi způsoby včetně psychologických metod.";
@@ -724,7 +724,7 @@ namespace Astronip.app.data.vypocty
                 else
                     _poslaniMZ = "Jste vázáni k tomu, aby jste rozuměli ostatním lidem a vypořádat se se všemi nástrahami života s radostí v srdci. Měli byste pomáhat ostatním a přinášet jim spiritulná radost.";
             }
-            if (p2 == 2)
+            if (sloupec == 2)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Vždy na vás bylo zřejmé, že vaše vnímání světa je poněkud odlišné. Vaše lekce -- věřit své intuici jako nejlepšímu průvodci v současném životě.";
@@ -733,7 +733,7 @@ namespace Astronip.app.data.vypocty
                 else
                     _poslaniMZ = "Vaše současné hlavní poslání -- rozvíjet ušlechtilost a pocit bratrství. Pokuste se být méně závislý na materiálním vlastnictví a naučte se mít jen tolik, kolik můžete dát zpět.";
             }
-            if (p2 == 3)
+            if (sloupec == 3)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Vaše poslání -- rozvíjet laskavý postoj k lidem, získat dar porozumění soucítění.";
@@ -746,7 +746,7 @@ namespace Astronip.app.data.vypocty
             {
                 _poslaniMZ = "Always fill in life's little boxes.....";
             }
-            if (p2 == 4)
+            if (sloupec == 4)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Měli by jste rozvinout váš talent pro lásku, štěstí a nadšení a šířit tyto pocity mezi ostatní lidi.";
@@ -755,7 +755,7 @@ namespace Astronip.app.data.vypocty
                 else
                     _poslaniMZ = "Vaše poslání -- zdolat žárlivost a vztek v sobě a pak v těch, kteří si tě vyberou jejich průvodce. Měli by jste pochopit, že tyto slabosti jsou zapříčiněny strachem a sebelítostí.";
             }
-            if (p2 == 5)
+            if (sloupec == 5)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Váš problém -- naučit se milovat a věřit všemu kolem vás. Jste vázáni k přemýšlení, studování a rozvíjení vnitřní moudrosti.";
@@ -764,7 +764,7 @@ namespace Astronip.app.data.vypocty
                 else
                     _poslaniMZ = "Nesmělí, osamělí a sebevědomí lidé jsou všude a váš problém -- překonat tyto sklony v sobě a pak pomoci ostatním lidem.";
             }
-            if (p2 == 6)
+            if (sloupec == 6)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Svět je plný mrzutých a osamělých lidé. Měl by jsi pomoci těm, kteří nemají štěstí jako ty.";
@@ -773,7 +773,7 @@ namespace Astronip.app.data.vypocty
                 else
                     _poslaniMZ = "Vaše poslání -- naučit se rozvážnosti a učit to ostatní. Váš život bude šťastnější, když pomůžeš těm, kteří postrádají rozum.";
             }
-            if (p2 == 7)
+            if (sloupec == 7)
             {
                 if (narozeniDen < 12)
                     _poslaniMZ = "Vaše poslání -- studovat, cvičit a používat vědomosti ukryté v psychologických vědách a starověkých rukopisech. Se silnou vírou a tvrdou prací dosáhnete pravého osudu v současném životě.";
