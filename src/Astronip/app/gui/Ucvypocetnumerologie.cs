@@ -616,7 +616,7 @@ namespace Astronip.app.gui
             // The name figures get first name and surname joined with no separator, so any spacing
             // rule belongs inside the calculator.
             labOsudNum.Text = _numerologie.CisloOsudu(osoba.Jmeno + osoba.Prijmeni).ToString();
-            labVyzvyNavykyNum.Text = _numerologie.VyznyNavyky(osoba.Jmeno + osoba.Prijmeni).ToString();
+            labVyzvyNavykyNum.Text = _numerologie.VyzvyNavyky(osoba.Jmeno + osoba.Prijmeni).ToString();
             labOsobniRokNum.Text = _numerologie.OsobniRok(osoba.DatumNarozeni).ToString();
             labStastneCisloNum.Text = _numerologie.numStastneCislo(osoba.DatumNarozeni).ToString();
             labDenNarozeniNum.Text = osoba.DatumNarozeni.Day.ToString();

@@ -23,7 +23,7 @@ namespace MainForm.app.data.vypocty
         /// <summary>
         /// Směr. Cíl života
         /// </summary>
-        public int VyznyNavyky(string jmeno) {
+        public int VyzvyNavyky(string jmeno) {
             // Counts every character, spaces included: 'Jan Novák' gives 9. An empty name gives 0.
             return SpocitejSoucetCisel(jmeno.Length);
         }
@@ -180,15 +180,15 @@ namespace MainForm.app.data.vypocty
         /// <summary>
         /// Joined by plain concatenation, so appPath must end with a separator.
         /// </summary>
-        public static readonly string FILE_OSOBNI_ROK = @String.Concat(Astronip.Program.appPath, @"data\numerologie\osobni_rok.html");
-        public static readonly string FILE_OSUD = @String.Concat(Astronip.Program.appPath, @"data\numerologie\osud.html");
-        public static readonly string FILE_VRCHOLY_PREKONANI_POTIZI = @String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_prekonavani_potizi_obdobi_1_2_3_4.html");
-        public static readonly string FILE_VYZVY_NAVYKY = @String.Concat(Astronip.Program.appPath, @"data\numerologie\navyky.html");
-        public static readonly string FILE_ZIVOTNI_DRAHA = @String.Concat(Astronip.Program.appPath, @"data\numerologie\zivotni_draha.html");
-        public static readonly string FILE_VRCHOL_1 = @String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_1.html");
-        public static readonly string FILE_VRCHOL_2_A_3 = @String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_2_3.html");
-        public static readonly string FILE_VRCHOL_4 = @String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_4.html");
-        public static readonly string FILE_DEN_NAROZENI = @String.Concat(Astronip.Program.appPath, @"data\numerologie\den_narozeni.html");
-        public static readonly string FILE_STASTNE_CISLO = @String.Concat(Astronip.Program.appPath, @"data\numerologie\stastne_cislo.html");
+        public static readonly string FILE_OSOBNI_ROK = String.Concat(Astronip.Program.appPath, @"data\numerologie\osobni_rok.html");
+        public static readonly string FILE_OSUD = String.Concat(Astronip.Program.appPath, @"data\numerologie\osud.html");
+        public static readonly string FILE_VRCHOLY_PREKONANI_POTIZI = String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_prekonavani_potizi_obdobi_1_2_3_4.html");
+        public static readonly string FILE_VYZVY_NAVYKY = String.Concat(Astronip.Program.appPath, @"data\numerologie\navyky.html");
+        public static readonly string FILE_ZIVOTNI_DRAHA = String.Concat(Astronip.Program.appPath, @"data\numerologie\zivotni_draha.html");
+        public static readonly string FILE_VRCHOL_1 = String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_1.html");
+        public static readonly string FILE_VRCHOL_2_A_3 = String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_2_3.html");
+        public static readonly string FILE_VRCHOL_4 = String.Concat(Astronip.Program.appPath, @"data\numerologie\vrcholy_obdobi_4.html");
+        public static readonly string FILE_DEN_NAROZENI = String.Concat(Astronip.Program.appPath, @"data\numerologie\den_narozeni.html");
+        public static readonly string FILE_STASTNE_CISLO = String.Concat(Astronip.Program.appPath, @"data\numerologie\stastne_cislo.html");
     }
 }
