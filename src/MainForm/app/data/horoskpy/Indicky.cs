@@ -32,12 +32,12 @@ namespace MainForm.app.data.horoskpy
             switch (mesic)
             {
                 case 1:
-                    // !(den > 19) means den <= 19: 19 January is Makara, 20 January Kumbha.
-                    if (!(den > 19))
+                    // 19 January is Makara, 20 January Kumbha.
+                    if (den <= 19)
                     {
                         znameni = znameniMakara;
                     }
-                    if (!(den < 20))
+                    if (den >= 20)
                     {
                         znameni = znameniKumbha;
                     }
@@ -46,55 +46,55 @@ namespace MainForm.app.data.horoskpy
                 // February switches a day earlier than January and March: the 18th is Kumbha, the
                 // 19th Mina.
                 case 2:
-                    if (!(den > 18))
+                    if (den <= 18)
                     {
                         znameni = znameniKumbha;
                     }
-                    if (!(den < 19))
+                    if (den >= 19)
                     {
                         znameni = znameniMina;
                     }
                     break;
 
                 case 3:
-                    if (!(den > 19))
+                    if (den <= 19)
                     {
                         znameni = znameniMina;
                     }
-                    if (!(den < 20))
+                    if (den >= 20)
                     {
                         znameni = znameniMesha;
                     }
                     break;
 
                 case 4:
-                    if (!(den > 19))
+                    if (den <= 19)
                     {
                         znameni = znameniMesha;
                     }
-                    if (!(den < 20))
+                    if (den >= 20)
                     {
                         znameni = znameniVrishabha;
                     }
                     break;
 
                 case 5:
-                    if (!(den > 20))
+                    if (den <= 20)
                     {
                         znameni = znameniVrishabha;
                     }
-                    if (!(den < 21))
+                    if (den >= 21)
                     {
                         znameni = znameniMithuna;
                     }
                     break;
 
                 case 6:
-                    if (!(den > 20))
+                    if (den <= 20)
                     {
                         znameni = znameniMithuna;
                     }
-                    if (!(den < 21))
+                    if (den >= 21)
                     {
                         znameni = znameniKataka;
                     }
@@ -102,67 +102,67 @@ namespace MainForm.app.data.horoskpy
 
                 case 7:
                     // July through October all switch on the 23rd.
-                    if (!(den > 22))
+                    if (den <= 22)
                     {
                         znameni = znameniKataka;
                     }
-                    if (!(den < 23))
+                    if (den >= 23)
                     {
                         znameni = znameniSimha;
                     }
                     break;
 
                 case 8:
-                    if (!(den > 22))
+                    if (den <= 22)
                     {
                         znameni = znameniSimha;
                     }
-                    if (!(den < 23))
+                    if (den >= 23)
                     {
                         znameni = znameniKanya;
                     }
                     break;
 
                 case 9:
-                    if (!(den > 22))
+                    if (den <= 22)
                     {
                         znameni = znameniKanya;
                     }
-                    if (!(den < 23))
+                    if (den >= 23)
                     {
                         znameni = znameniTula;
                     }
                     break;
 
                 case 10:
-                    if (!(den > 22))
+                    if (den <= 22)
                     {
                         znameni = znameniTula;
                     }
-                    if (!(den < 23))
+                    if (den >= 23)
                     {
-                        znameni = znameniVriscicha;
+                        znameni = znameniVrischika;
                     }
                     break;
 
                 case 11:
-                    if (!(den > 21))
+                    if (den <= 21)
                     {
-                        znameni = znameniVriscicha;
+                        znameni = znameniVrischika;
                     }
-                    if (!(den < 22))
+                    if (den >= 22)
                     {
                         znameni = znameniDhanus;
                     }
                     break;
 
                 case 12:
-                    if (!(den > 20))
+                    if (den <= 20)
                     {
                         znameni = znameniDhanus;
                     }
                     // From 21 December the sign wraps back to Makara, the sign of early January.
-                    if (!(den < 21))
+                    if (den >= 21)
                     {
                         znameni = znameniMakara;
                     }
@@ -190,7 +190,7 @@ namespace MainForm.app.data.horoskpy
         private static Znameni znameniMithuna = new Znameni("Mithuna", path+@"data\horoskopy\h_indicky\mithuna.html");
         private static Znameni znameniSimha = new Znameni("Simha",path+@"data\horoskopy\h_indicky\simha.html");
         private static Znameni znameniTula = new Znameni("Tula",path+@"data\horoskopy\h_indicky\tula.html");
-        private static Znameni znameniVriscicha = new Znameni("Vrischika",path+@"data\horoskopy\h_indicky\vrischika.html");
+        private static Znameni znameniVrischika = new Znameni("Vrischika",path+@"data\horoskopy\h_indicky\vrischika.html");
         private static Znameni znameniVrishabha= new Znameni("Vrishabha",path+@"data\horoskopy\h_indicky\vrishabha.html");
 
         /// <summary>
@@ -198,6 +198,6 @@ namespace MainForm.app.data.horoskpy
         /// change made by one caller is seen by later callers of this instance.
         /// </summary>
         private Znameni[] _seznamZnameni = new Znameni[]{znameniDhanus,znameniKanya,znameniKataka,znameniKumbha,znameniMakara,znameniMesha,
-                                                          znameniMina,znameniMithuna,znameniSimha,znameniTula,znameniVriscicha,znameniVrishabha};
+                                                          znameniMina,znameniMithuna,znameniSimha,znameniTula,znameniVrischika,znameniVrishabha};
     }
 }
