@@ -208,10 +208,10 @@ namespace MainForm.app.data.horoskpy
 				// The parity of the tens digit picks the half of the sign cycle, and the units
 				// digit picks the sign within it. For 5 January 1910: 0 + 5 + 9 = 14, tens 1 is
 				// odd and units 4 gives Jaguar.
-				int chaos=int.Parse(pom.Substring(pom.Length-2,1));
+				int desitky=int.Parse(pom.Substring(pom.Length-2,1));
 				int index=int.Parse(pom.Substring(pom.Length-1,1));
 				Znameni ret=null;
-				if (chaos == 0 || chaos==2 || chaos == 4 || chaos ==6 || chaos == 8)
+				if (desitky == 0 || desitky==2 || desitky == 4 || desitky ==6 || desitky == 8)
 				{
 					switch (index) 
 					{
@@ -228,7 +228,7 @@ namespace MainForm.app.data.horoskpy
 						case 0 : ret=znameniKvetina;break;
 					}
 				}
-				else if (chaos == 1 || chaos==3 || chaos == 5 || chaos == 7 || chaos == 9)
+				else if (desitky == 1 || desitky==3 || desitky == 5 || desitky == 7 || desitky == 9)
 				{
 					switch (index) 
 					{
