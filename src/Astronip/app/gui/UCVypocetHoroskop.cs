@@ -91,10 +91,10 @@ namespace Astronip.app.gui
 
         private void butEvropskyT_Click(object sender, EventArgs e)
         {
-            Evropsky evroHor = new Evropsky();
+            Evropsky horoskop = new Evropsky();
             // Day, month and year are passed separately from the person's birth date. The same
             // call shape is used for all eight traditions.
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             // Shows the description page named by the sign. Navigate starts loading and returns
             // without waiting for the page to load.
@@ -108,8 +108,8 @@ namespace Astronip.app.gui
             // made before NastavitOsobyProVypocet has been called.
             if (_osobaP != null)
             {
-                Evropsky evroHor = new Evropsky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Evropsky horoskop = new Evropsky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butEvropskyP);
@@ -123,8 +123,8 @@ namespace Astronip.app.gui
             // lookup.
             try
             {
-                Aztecky evroHor = new Aztecky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+                Aztecky horoskop = new Aztecky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 // The highlight moves only after the lookup and navigation have succeeded. A
@@ -144,8 +144,8 @@ namespace Astronip.app.gui
             {
                 try
                 {
-                    Aztecky evroHor = new Aztecky();
-                    Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                    Aztecky horoskop = new Aztecky();
+                    Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                     this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                     NastavitTlacitka(butAzteckyP);
@@ -160,8 +160,8 @@ namespace Astronip.app.gui
 
         private void butCinskyT_Click(object sender, EventArgs e)
         {
-            Cinsky evroHor = new Cinsky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Cinsky horoskop = new Cinsky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butCinskyT);
@@ -171,8 +171,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Cinsky evroHor = new Cinsky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Cinsky horoskop = new Cinsky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butCinskyP);
@@ -181,8 +181,8 @@ namespace Astronip.app.gui
 
         private void butEgyptskyT_Click(object sender, EventArgs e)
         {
-            Egyptsky evroHor = new Egyptsky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Egyptsky horoskop = new Egyptsky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butEgyptskyT);
@@ -192,8 +192,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Egyptsky evroHor = new Egyptsky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Egyptsky horoskop = new Egyptsky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butEgyptskyP);
@@ -202,8 +202,8 @@ namespace Astronip.app.gui
 
         private void butIndianskyT_Click(object sender, EventArgs e)
         {
-            Indiansky evroHor = new Indiansky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Indiansky horoskop = new Indiansky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butIndianskyT);
@@ -213,8 +213,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Indiansky evroHor = new Indiansky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Indiansky horoskop = new Indiansky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butIndianskyP);
@@ -223,8 +223,8 @@ namespace Astronip.app.gui
 
         private void butIndickyT_Click(object sender, EventArgs e)
         {
-            Indicky evroHor = new Indicky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Indicky horoskop = new Indicky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butIndickyT);
@@ -234,8 +234,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Indicky evroHor = new Indicky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Indicky horoskop = new Indicky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butIndickyP);
@@ -244,8 +244,8 @@ namespace Astronip.app.gui
 
         private void butKeltskyT_Click(object sender, EventArgs e)
         {
-            Keltsky evroHor = new Keltsky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Keltsky horoskop = new Keltsky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butKeltskyT);
@@ -255,8 +255,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Keltsky evroHor = new Keltsky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Keltsky horoskop = new Keltsky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butKeltskyP);
@@ -265,8 +265,8 @@ namespace Astronip.app.gui
 
         private void butCyklickyT_Click(object sender, EventArgs e)
         {
-            Cyklicky evroHor = new Cyklicky();
-            Znameni znameni = evroHor.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
+            Cyklicky horoskop = new Cyklicky();
+            Znameni znameni = horoskop.ZnameniHoroskopu(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
 
             this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
             NastavitTlacitka(butCyklickyT);
@@ -276,8 +276,8 @@ namespace Astronip.app.gui
         {
             if (_osobaP != null)
             {
-                Cyklicky evroHor = new Cyklicky();
-                Znameni znameni = evroHor.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
+                Cyklicky horoskop = new Cyklicky();
+                Znameni znameni = horoskop.ZnameniHoroskopu(_osobaP.DatumNarozeni.Day, _osobaP.DatumNarozeni.Month, _osobaP.DatumNarozeni.Year);
 
                 this.vypisHoroskopuWebBrowser.Navigate(znameni.File);
                 NastavitTlacitka(butCyklickyP);
