@@ -49,28 +49,28 @@ namespace Astronip
             }
             else
             {
-                Osoba ostch1 = new Osoba(uzivatelZadaniUdajuT.getJmeno(), uzivatelZadaniUdajuT.getPrijmeni(), uzivatelZadaniUdajuT.getPohlavi(), uzivatelZadaniUdajuT.getDatumNarozeni(), uzivatelZadaniUdajuT.isPocitatPresnyCas(), uzivatelZadaniUdajuT.getPresnyCas(), uzivatelZadaniUdajuT.getVyhledNaRok());
+                Osoba osobaT = new Osoba(uzivatelZadaniUdajuT.getJmeno(), uzivatelZadaniUdajuT.getPrijmeni(), uzivatelZadaniUdajuT.getPohlavi(), uzivatelZadaniUdajuT.getDatumNarozeni(), uzivatelZadaniUdajuT.isPocitatPresnyCas(), uzivatelZadaniUdajuT.getPresnyCas(), uzivatelZadaniUdajuT.getVyhledNaRok());
                 // Stays null in single-person mode, and the result form then receives null as the
                 // second person.
-                Osoba ostch2 = null;
+                Osoba osobaP = null;
                 if (druhyPartner) 
                 {
-                    ostch2 = new Osoba(uzivatelZadaniUdajuP.getJmeno(), uzivatelZadaniUdajuP.getPrijmeni(), uzivatelZadaniUdajuP.getPohlavi(), uzivatelZadaniUdajuP.getDatumNarozeni(), uzivatelZadaniUdajuP.isPocitatPresnyCas(), uzivatelZadaniUdajuP.getPresnyCas(), uzivatelZadaniUdajuP.getVyhledNaRok());
+                    osobaP = new Osoba(uzivatelZadaniUdajuP.getJmeno(), uzivatelZadaniUdajuP.getPrijmeni(), uzivatelZadaniUdajuP.getPohlavi(), uzivatelZadaniUdajuP.getDatumNarozeni(), uzivatelZadaniUdajuP.isPocitatPresnyCas(), uzivatelZadaniUdajuP.getPresnyCas(), uzivatelZadaniUdajuP.getVyhledNaRok());
                 }
                 
                 if (chbUkladatVyplneneUdaje.Checked)
                 {
-                    osobaSeznam.PridatOsobu(ostch1);
+                    osobaSeznam.PridatOsobu(osobaT);
                     // PridatOsobu skips duplicates, so saving the same person again does not grow
                     // the list.
-                    if (druhyPartner) osobaSeznam.PridatOsobu(ostch2);
+                    if (druhyPartner) osobaSeznam.PridatOsobu(osobaP);
                     osobaSeznam.UlozitOsoby();
                     nactiUlozeneOsoby();
                 }
 
                 this.Close();
                 FormVypocetVypis fvv = new FormVypocetVypis();
-                fvv.setOsobyProVypocet(ostch1, ostch2);
+                fvv.setOsobyProVypocet(osobaT, osobaP);
                 fvv.Show();
             }
         }
