@@ -37,7 +37,7 @@ namespace Astronip.app.gui {
             // A fresh calculator is built on every switch, so no result from the other person is
             // carried over.
             _minuleZivoty = new MinuleZivoty();
-            Color cSedaTmava = Color.FromArgb(170, 80, 170);
+            Color cFialova = Color.FromArgb(170, 80, 170);
             // Only 'T' and 'P' are handled. Any other char would render the HTML of an
             // uncalculated instance.
             if (osoba == 'T') {
@@ -45,7 +45,7 @@ namespace Astronip.app.gui {
                 // reading.
                 _minuleZivoty.ProvedVypocetProMinulyZivot(_osobaT.DatumNarozeni.Day, _osobaT.DatumNarozeni.Month, _osobaT.DatumNarozeni.Year);
                 this.butMinuleZivotyTvoje.Font = new Font(this.butMinuleZivotyTvoje.Font, FontStyle.Bold);
-                this.butMinuleZivotyTvoje.ForeColor = cSedaTmava;
+                this.butMinuleZivotyTvoje.ForeColor = cFialova;
                 this.butMinuleZivotyPartner.Font = new Font(this.butMinuleZivotyPartner.Font, FontStyle.Regular);
                 this.butMinuleZivotyPartner.ForeColor = Color.Black;
             }
@@ -54,7 +54,7 @@ namespace Astronip.app.gui {
                 this.butMinuleZivotyTvoje.Font = new Font(this.butMinuleZivotyTvoje.Font, FontStyle.Regular);
                 this.butMinuleZivotyTvoje.ForeColor = Color.Black;
                 this.butMinuleZivotyPartner.Font = new Font(this.butMinuleZivotyPartner.Font, FontStyle.Bold);
-                this.butMinuleZivotyPartner.ForeColor = cSedaTmava;
+                this.butMinuleZivotyPartner.ForeColor = cFialova;
             }
             // Setting DocumentText replaces the whole page rather than appending to it.
             this.webMinuleZivotyVypis.DocumentText = _minuleZivoty.GetHTML();
