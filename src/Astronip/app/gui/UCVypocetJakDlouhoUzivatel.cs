@@ -234,7 +234,7 @@ namespace Astronip.app.gui
         }
 
         /// <summary>
-        /// Codes passed to setPolozlyProVypocet to choose which person's entries fill the list.
+        /// Codes passed to setPolozkyProVypocet to choose which person's entries fill the list.
         /// </summary>
         public static readonly char OSOBA_T = 'T';
         public static readonly char OSOBA_P = 'P';
@@ -248,7 +248,7 @@ namespace Astronip.app.gui
         /// Naplní nabídku výpočtů pro zvolenou osobu.
         /// </summary>
         /// <param name="osoba">OSOBA_T,OSOBA_P</param>
-        public void setPolozlyProVypocet(char osoba)
+        public void setPolozkyProVypocet(char osoba)
         {
             // Any character other than OSOBA_P fills the list with the "Ty" entries. Items are
             // only ever added, never cleared, so a second call appends three more entries and the
@@ -273,7 +273,7 @@ namespace Astronip.app.gui
         /// <summary>
         /// Returns -1 until the user picks an entry, because the list starts with no selection.
         /// Otherwise 0 is time lived, 1 is time to the next birthday, 2 is time since the last one,
-        /// matching the order added in setPolozlyProVypocet.
+        /// matching the order added in setPolozkyProVypocet.
         /// </summary>
         public int getPolozkaPocitani() { return comboBox1.SelectedIndex; }
 

@@ -44,7 +44,7 @@ namespace Astronip.app.gui
         private System.Windows.Forms.Label labVrchol3Potize;
         private System.Windows.Forms.Label labVrchol2Potize;
         private System.Windows.Forms.Label labVrchol1Potize;
-        private System.Windows.Forms.Label labVrcholyPrekonavaniPotizo;
+        private System.Windows.Forms.Label labVrcholyPrekonavaniPotizi;
         private System.Windows.Forms.Label labDenNarozeniNum;
         private System.Windows.Forms.Label labDenNarozeni;
         private System.Windows.Forms.Label labStastneCisloNum;
@@ -87,7 +87,7 @@ namespace Astronip.app.gui
             this.labVrchol3Potize = new System.Windows.Forms.Label();
             this.labVrchol2Potize = new System.Windows.Forms.Label();
             this.labVrchol1Potize = new System.Windows.Forms.Label();
-            this.labVrcholyPrekonavaniPotizo = new System.Windows.Forms.Label();
+            this.labVrcholyPrekonavaniPotizi = new System.Windows.Forms.Label();
             this.labVrchol4 = new System.Windows.Forms.Label();
             this.labVrchol3 = new System.Windows.Forms.Label();
             this.labVrchol2 = new System.Windows.Forms.Label();
@@ -131,7 +131,7 @@ namespace Astronip.app.gui
             this.panNumerologie.Controls.Add(this.labVrchol3Potize);
             this.panNumerologie.Controls.Add(this.labVrchol2Potize);
             this.panNumerologie.Controls.Add(this.labVrchol1Potize);
-            this.panNumerologie.Controls.Add(this.labVrcholyPrekonavaniPotizo);
+            this.panNumerologie.Controls.Add(this.labVrcholyPrekonavaniPotizi);
             this.panNumerologie.Controls.Add(this.labVrchol4);
             this.panNumerologie.Controls.Add(this.labVrchol3);
             this.panNumerologie.Controls.Add(this.labVrchol2);
@@ -329,15 +329,15 @@ namespace Astronip.app.gui
             this.labVrchol1Potize.Text = "1.";
             this.labVrchol1Potize.Click += new System.EventHandler(labVrchol1Potize_Click);
             // 
-            // labVrcholyPrekonavaniPotizo
+            // labVrcholyPrekonavaniPotizi
             // 
-            this.labVrcholyPrekonavaniPotizo.AutoSize = true;
-            this.labVrcholyPrekonavaniPotizo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labVrcholyPrekonavaniPotizo.Location = new System.Drawing.Point(20, 328);
-            this.labVrcholyPrekonavaniPotizo.Name = "labVrcholyPrekonavaniPotizo";
-            this.labVrcholyPrekonavaniPotizo.Size = new System.Drawing.Size(172, 13);
-            this.labVrcholyPrekonavaniPotizo.TabIndex = 15;
-            this.labVrcholyPrekonavaniPotizo.Text = "Vrcholy - překonávání potíží";
+            this.labVrcholyPrekonavaniPotizi.AutoSize = true;
+            this.labVrcholyPrekonavaniPotizi.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labVrcholyPrekonavaniPotizi.Location = new System.Drawing.Point(20, 328);
+            this.labVrcholyPrekonavaniPotizi.Name = "labVrcholyPrekonavaniPotizi";
+            this.labVrcholyPrekonavaniPotizi.Size = new System.Drawing.Size(172, 13);
+            this.labVrcholyPrekonavaniPotizi.TabIndex = 15;
+            this.labVrcholyPrekonavaniPotizi.Text = "Vrcholy - překonávání potíží";
             // 
             // labVrchol4
             // 
@@ -641,11 +641,11 @@ namespace Astronip.app.gui
             labVrchol2Potize.Text = "2. = " + vrcholy[0] + " - " + vrcholy[1] + " let";
             labVrchol3Potize.Text = "3. = " + vrcholy[1] + " - " + vrcholy[2] + " let";
             labVrchol4Potize.Text = "4. = od " + vrcholy[2] + " let";
-            int[] vrcholyFraseCisla = _numerologie.VrcholyPotizeCisla(osoba.DatumNarozeni);
-            labVrchol1PotizeNum.Text = vrcholyFraseCisla[0].ToString();
-            labVrchol2PotizeNum.Text = vrcholyFraseCisla[1].ToString();
-            labVrchol3PotizeNum.Text = vrcholyFraseCisla[2].ToString();
-            labVrchol4PotizeNum.Text = vrcholyFraseCisla[3].ToString();
+            int[] vrcholyPotizeCisla = _numerologie.VrcholyPotizeCisla(osoba.DatumNarozeni);
+            labVrchol1PotizeNum.Text = vrcholyPotizeCisla[0].ToString();
+            labVrchol2PotizeNum.Text = vrcholyPotizeCisla[1].ToString();
+            labVrchol3PotizeNum.Text = vrcholyPotizeCisla[2].ToString();
+            labVrchol4PotizeNum.Text = vrcholyPotizeCisla[3].ToString();
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace MainForm.app.data.ostatni
     class VyznamJmen
     {
         private String _appPath = Astronip.Program.appPath;
-        private String _fileVynamJmen = @"data\vyznamJmen_data.xml";
+        private String _fileVyznamJmen = @"data\vyznamJmen_data.xml";
         private XmlDocument _doc=null;
         private XmlReader _xmlReader=null;
 
@@ -20,12 +20,12 @@ namespace MainForm.app.data.ostatni
             // Prefers the data file, else the links file; reassigning restores the data file if a
             // later call finds it.
             if (File.Exists(_appPath + @"data\vyznamJmen_data.xml")) {
-                _fileVynamJmen = @"data\vyznamJmen_data.xml";
+                _fileVyznamJmen = @"data\vyznamJmen_data.xml";
             } else {
-                _fileVynamJmen = @"data\vyznamJmen_odkazy.xml";
+                _fileVyznamJmen = @"data\vyznamJmen_odkazy.xml";
             }
             try{ 
-                XmlTextReader textReader = new XmlTextReader(_appPath + _fileVynamJmen);
+                XmlTextReader textReader = new XmlTextReader(_appPath + _fileVyznamJmen);
                 // With no resolver, neither the reader nor the document fetches external DTDs or
                 // entities while loading.
                 textReader.XmlResolver = null;
