@@ -63,12 +63,12 @@ namespace MainForm.app.data
         {
             //kontrola aby se neukladaly stejne osoby
             bool bOk = true;
-            for (int i = 0; i < this._seznamOsob.ToArray().Length; i++)
+            for (int i = 0; i < this._seznamOsob.Count; i++)
             {
-                if (os.DatumNarozeni == this._seznamOsob.ToArray()[i].DatumNarozeni && os.Jmeno == this._seznamOsob.ToArray()[i].Jmeno
-                    && os.Pohlavi == this._seznamOsob.ToArray()[i].Pohlavi && os.PresnyCas[0] == this._seznamOsob.ToArray()[i].PresnyCas[0]
-                    && os.PresnyCas[1] == this._seznamOsob.ToArray()[i].PresnyCas[1] && os.Prijmeni == this._seznamOsob.ToArray()[i].Prijmeni
-                    && os.ZadanPresnyCas == this._seznamOsob.ToArray()[i].ZadanPresnyCas
+                if (os.DatumNarozeni == this._seznamOsob[i].DatumNarozeni && os.Jmeno == this._seznamOsob[i].Jmeno
+                    && os.Pohlavi == this._seznamOsob[i].Pohlavi && os.PresnyCas[0] == this._seznamOsob[i].PresnyCas[0]
+                    && os.PresnyCas[1] == this._seznamOsob[i].PresnyCas[1] && os.Prijmeni == this._seznamOsob[i].Prijmeni
+                    && os.ZadanPresnyCas == this._seznamOsob[i].ZadanPresnyCas
                     ) 
                 {
                     bOk = false;
@@ -94,12 +94,12 @@ namespace MainForm.app.data
         /// </summary>
         public void SmazatOsobu(Osoba os)
         {
-            for (int i = 0; i < this._seznamOsob.ToArray().Length; i++)
+            for (int i = 0; i < this._seznamOsob.Count; i++)
             {
-                if (os.DatumNarozeni == this._seznamOsob.ToArray()[i].DatumNarozeni && os.Jmeno == this._seznamOsob.ToArray()[i].Jmeno
-                    && os.Pohlavi == this._seznamOsob.ToArray()[i].Pohlavi && os.PresnyCas[0] == this._seznamOsob.ToArray()[i].PresnyCas[0]
-                    && os.PresnyCas[1] == this._seznamOsob.ToArray()[i].PresnyCas[1] && os.Prijmeni == this._seznamOsob.ToArray()[i].Prijmeni
-                    && os.ZadanPresnyCas == this._seznamOsob.ToArray()[i].ZadanPresnyCas
+                if (os.DatumNarozeni == this._seznamOsob[i].DatumNarozeni && os.Jmeno == this._seznamOsob[i].Jmeno
+                    && os.Pohlavi == this._seznamOsob[i].Pohlavi && os.PresnyCas[0] == this._seznamOsob[i].PresnyCas[0]
+                    && os.PresnyCas[1] == this._seznamOsob[i].PresnyCas[1] && os.Prijmeni == this._seznamOsob[i].Prijmeni
+                    && os.ZadanPresnyCas == this._seznamOsob[i].ZadanPresnyCas
                     )
                 {
                     this._seznamOsob.RemoveAt(i);
