@@ -67,7 +67,7 @@ namespace Astronip.app.data.vypocty
             MZRokMinulehoZivota(narozeniMesic, pismenoRoku);
             // Builds the profession key from the letter and the column, for example "B3".
             // MZProfese expects this exact form.
-            string pro = pismenoMesice.ToString() + "" + sloupec;
+            string pro = pismenoMesice.ToString() + sloupec;
             MZProfese(pro);
             MZCharakteristika(narozeniRok, cisloUzemi, sloupec);
             MZPoslani(narozeniDen, narozeniRok, sloupec);

@@ -167,7 +167,7 @@ namespace MainForm.app.data.vypocty
                 for (int j = 1; j < cislaZname.Length; j++) {
                     char[] chars =cislaZname[j];
                     for (int k = 0; k < chars.Length; k++) {
-                        if (charJmena[i].ToString().ToUpperInvariant().ToCharArray()[0] == chars[k]) {
+                        if (char.ToUpperInvariant(charJmena[i]) == chars[k]) {
                             suma+=j;
                         }
                     }
