@@ -22,7 +22,7 @@ namespace Astronip.Tests
             DateTime t = new DateTime(1990, 3, 15, 14, 30, 0), p = new DateTime(1992, 5, 20);
             FormVypocetVypis vysledek = Okna.Vysledek("Jan Novák", t, "Eva Malá", p);
             Okna.Zalozka(vysledek, "tapJakDlouho");
-            ComboBox volba = Okna.Najdi<ComboBox>(vysledek, "comboBox1");
+            ComboBox volba = Okna.Najdi<ComboBox>(vysledek, "cobPocitat");
 
             volba.SelectedIndex = 0;
             DateTime ted = DateTime.Now;

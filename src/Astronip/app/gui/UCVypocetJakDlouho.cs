@@ -44,7 +44,7 @@ namespace Astronip.app.gui
         private Label labJakDlouhoDnu;
         private Label labJakDlouhoMesice;
         private Label labJakDlouhoRoky;
-        private ComboBox comboBox1;
+        private ComboBox cobPocitat;
         private Label labPocitat;
         private Button butJakDlouhoPartner;
         private Button butJakDlouhoTvoje;
@@ -61,7 +61,7 @@ namespace Astronip.app.gui
             // The item order is what PrednastaveniJakDlouho relies on. Index 0 is time lived, 1 is
             // time until the next birthday and 2 is time since the last one, so reordering these
             // items changes what each mode computes.
-            comboBox1.Items.AddRange(new object[] { "Jak dlouho žijete..", "Čas do dalších narozenin..", "Čas od minulých narozenin.." });
+            cobPocitat.Items.AddRange(new object[] { "Jak dlouho žijete..", "Čas do dalších narozenin..", "Čas od minulých narozenin.." });
         }
 
         /// <summary>
@@ -99,19 +99,19 @@ namespace Astronip.app.gui
         {
             // The timer is enabled from construction, so ticks can arrive before
             // NastavitOsobyProVypocet has chosen a person. Until then nothing is shown. Nothing is
-            // shown either while comboBox1 has no selection, because its index is then -1.
+            // shown either while cobPocitat has no selection, because its index is then -1.
             if (_vybranaOsoba == null) return;
 
             DateTime dt1;
             DateTime dt2;
 
-            if (comboBox1.SelectedIndex == 0)
+            if (cobPocitat.SelectedIndex == 0)
             {
                 dt1 = _vybranaOsoba.DatumNarozeni;
                 dt2 = DateTime.Now;
                 VypsatVypocet(dt1, dt2);
             }
-            else if (comboBox1.SelectedIndex == 1)
+            else if (cobPocitat.SelectedIndex == 1)
             {
                 dt1 = DateTime.Now;
                 dt2 = _vybranaOsoba.DatumNarozeni;
@@ -124,7 +124,7 @@ namespace Astronip.app.gui
                 if (dt1.Date >= dt2.Date) dt2 = dt2.AddYears(1);
                 VypsatVypocet(dt1, dt2);
             }
-            else if (comboBox1.SelectedIndex == 2)
+            else if (cobPocitat.SelectedIndex == 2)
             {
                 dt1 = DateTime.Now;
                 dt2 = _vybranaOsoba.DatumNarozeni;
@@ -264,7 +264,7 @@ namespace Astronip.app.gui
             PrednastaveniJakDlouho();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cobPocitat_SelectedIndexChanged(object sender, EventArgs e)
         {
             PrednastaveniJakDlouho();
         }
@@ -298,7 +298,7 @@ namespace Astronip.app.gui
             this.labJakDlouhoVRMesicu = new Label();
             this.labJakDlouhoVRRoky = new Label();
             this.grbJakDlouho = new GroupBox();
-            this.comboBox1 = new ComboBox();
+            this.cobPocitat = new ComboBox();
             this.labPocitat = new Label();
             this.labJakDlouhoPodrobnyVypocet = new Label();
             this.tebPodrobnyCas = new TextBox();
@@ -466,7 +466,7 @@ namespace Astronip.app.gui
             // grbJakDlouho
             // 
             this.grbJakDlouho.Anchor = AnchorStyles.Top;
-            this.grbJakDlouho.Controls.Add(this.comboBox1);
+            this.grbJakDlouho.Controls.Add(this.cobPocitat);
             this.grbJakDlouho.Controls.Add(this.labPocitat);
             this.grbJakDlouho.Controls.Add(this.labJakDlouhoPodrobnyVypocet);
             this.grbJakDlouho.Controls.Add(this.tebPodrobnyCas);
@@ -489,15 +489,15 @@ namespace Astronip.app.gui
             this.grbJakDlouho.TabStop = false;
             this.grbJakDlouho.Text = "Jak dlouho..";
             // 
-            // comboBox1
+            // cobPocitat
             // 
-            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new Point(93, 26);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new Size(209, 21);
-            this.comboBox1.TabIndex = 17;
-            this.comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.cobPocitat.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cobPocitat.FormattingEnabled = true;
+            this.cobPocitat.Location = new Point(93, 26);
+            this.cobPocitat.Name = "cobPocitat";
+            this.cobPocitat.Size = new Size(209, 21);
+            this.cobPocitat.TabIndex = 17;
+            this.cobPocitat.SelectedIndexChanged += new EventHandler(this.cobPocitat_SelectedIndexChanged);
             // 
             // labPocitat
             // 

@@ -11,7 +11,7 @@ namespace Astronip.app.gui
     public class UCVypocetJakDlouhoUzivatel : UserControl
     {
         private Label labPocitat;
-        private ComboBox comboBox1;
+        private ComboBox cobPocitat;
         private GroupBox grbJakDlouho;
         private Label labJakDlouhoSekund;
         private Label labJakDlouhoMinut;
@@ -44,7 +44,7 @@ namespace Astronip.app.gui
         private void InitializeComponent()
         {
             this.labPocitat = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.cobPocitat = new System.Windows.Forms.ComboBox();
             this.grbJakDlouho = new System.Windows.Forms.GroupBox();
             this.labJakDlouhoPodrobnyVypocet = new System.Windows.Forms.Label();
             this.tebPodrobnyCas = new System.Windows.Forms.TextBox();
@@ -72,14 +72,14 @@ namespace Astronip.app.gui
             this.labPocitat.TabIndex = 0;
             this.labPocitat.Text = "Počítat:";
             // 
-            // comboBox1
+            // cobPocitat
             // 
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(64, 13);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(183, 21);
-            this.comboBox1.TabIndex = 1;
+            this.cobPocitat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobPocitat.FormattingEnabled = true;
+            this.cobPocitat.Location = new System.Drawing.Point(64, 13);
+            this.cobPocitat.Name = "cobPocitat";
+            this.cobPocitat.Size = new System.Drawing.Size(183, 21);
+            this.cobPocitat.TabIndex = 1;
             // 
             // grbJakDlouho
             // 
@@ -222,7 +222,7 @@ namespace Astronip.app.gui
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.grbJakDlouho);
-            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.cobPocitat);
             this.Controls.Add(this.labPocitat);
             this.Name = "UCVypocetJakDlouhoUzivatel";
             this.Size = new System.Drawing.Size(362, 280);
@@ -255,14 +255,14 @@ namespace Astronip.app.gui
             // indexes 3–5 appear.
             if (osoba == OSOBA_P)
             {
-            comboBox1.Items.AddRange(new object[] {
+            cobPocitat.Items.AddRange(new object[] {
             "Jak dlouho žiješ..(Partner)",
             "Čas do dalších narozenin..(Partner)",
             "Čas od minulých narozenin..(Partner)"});
             }
             else
             {
-            comboBox1.Items.AddRange(new object[] {
+            cobPocitat.Items.AddRange(new object[] {
             "Jak dlouho žiješ..(Ty)",
             "Čas do dalších narozenin..(Ty)",
             "Čas od minulých narozenin..(Ty)"});
@@ -275,7 +275,7 @@ namespace Astronip.app.gui
         /// Otherwise 0 is time lived, 1 is time to the next birthday, 2 is time since the last one,
         /// matching the order added in setPolozkyProVypocet.
         /// </summary>
-        public int getPolozkaPocitani() { return comboBox1.SelectedIndex; }
+        public int getPolozkaPocitani() { return cobPocitat.SelectedIndex; }
 
         /// <summary>
         /// Shows already formatted text as given. Nothing is parsed or checked here, so the caller
