@@ -6,7 +6,7 @@ namespace MainForm.app.data.horoskpy
 	/// <summary>
 	/// Summary description for Aztecky.
 	/// </summary>
-	class Aztecky:Exception,HoroskopInterface
+	class Aztecky:HoroskopInterface
 	{
 		/// <summary>
 		/// Display name of this horoscope, returned by HoroskopName.
